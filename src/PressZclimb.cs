@@ -8,10 +8,10 @@ public GameObject playerObject;
 public string message = "Enter through the Dharahara Tower Entrance to reach the balcony!";
 // Display the message if and only if the player is in the trigger area.
 public bool displayMessage = false;
+bool playerInside;
  
  void Update(){
-    // X hides the message, but OnTriggerStay sets it again next step while the player remains
-    // inside.
+    // X hides the message until the player leaves and comes back.
     if (Input.GetKeyDown(KeyCode.X)) 
         displayMessage = false;
 }
@@ -24,7 +24,7 @@ public bool displayMessage = false;
     GameObject.Find("CustomPlayer").SendMessage("UpdateSpeedControl", 0);
     if (other.tag == "Player") {
         // Set the flag to false, when the player has left the collider.
-        displayMessage = false;
+        displayMessage = playerInside = false;
     }
 }
  // When a collider enters the trigger collider, we will set the flag required to display the message.
@@ -34,9 +34,9 @@ void OnTriggerStay (Collider other) {
     GameObject.Find("CustomPlayer").SendMessage("UpdateGCD", 30);
     GameObject.Find("CustomPlayer").SendMessage("UpdateGCDuc", 30);
     GameObject.Find("CustomPlayer").SendMessage("UpdateSpeedControl", 1);
-    if(other.tag == "Player"){
+    if(other.tag == "Player" && !playerInside){
         // Set the flag to true, when a collider is there.
-        displayMessage = true;
+        displayMessage = playerInside = true;
     }
 }
 // Here we display a GUI message.

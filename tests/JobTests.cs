@@ -13,7 +13,7 @@ public class JobTests
 	[InlineData ("OnTriggerEnter GoToBalcony Crate\nOnTriggerEnter GoToBalcony", Rest + "Loaded level dharaharaBALCONY\n" + Rest)]
 	[InlineData ("OnTriggerEnter GoBackToScene1 Crate\nOnTriggerEnter GoBackToScene1", Rest + "Loaded level BackFromBalcony\n" + Rest)]
 	[InlineData ("OnTriggerStay PressZclimb Crate\nOnTriggerExit PressZclimb Crate", Climb + Rest)]
-	[InlineData ("OnTriggerStay PressZclimb\nX\nOnTriggerStay PressZclimb\nOnTriggerExit PressZclimb", Hint + Climb + Climb + Hint + Climb + Rest)]
+	[InlineData ("OnTriggerStay PressZclimb\nX\nOnTriggerStay PressZclimb\nOnTriggerExit PressZclimb", Hint + Climb + Climb + Climb + Rest)]
 	public void Job (string input, string expected)
 	{
 		var output = new StringWriter ();
