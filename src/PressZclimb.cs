@@ -24,7 +24,8 @@ bool playerInside;
     GameObject.Find("CustomPlayer").SendMessage("UpdateSpeedControl", 0);
     if (other.tag == "Player") {
         // Set the flag to false, when the player has left the collider.
-        displayMessage = playerInside = false;
+        displayMessage = false;
+        playerInside = false;
     }
 }
  // When a collider enters the trigger collider, we will set the flag required to display the message.
@@ -36,7 +37,8 @@ void OnTriggerStay (Collider other) {
     GameObject.Find("CustomPlayer").SendMessage("UpdateSpeedControl", 1);
     if(other.tag == "Player" && !playerInside){
         // Set the flag to true, when a collider is there.
-        displayMessage = playerInside = true;
+        displayMessage = true;
+        playerInside = true;
     }
 }
 // Here we display a GUI message.
