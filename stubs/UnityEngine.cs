@@ -34,7 +34,7 @@ public class GameObject
 		foreach (var component in components) {
 			var method = component.GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 			if (method != null)
-				method.Invoke (component, value == null ? null : new [] { Convert.ChangeType (value, method.GetParameters ()[0].ParameterType) });
+				method.Invoke (component, value == null ? null : new [] { value });
 		}
 	}
 }
