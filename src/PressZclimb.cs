@@ -32,8 +32,8 @@ bool playerInside;
 void OnTriggerStay (Collider other) {
     // Runs every physics step while any collider stays inside, not only the player, so these
     // values are re-sent continuously.
-    GameObject.Find("CustomPlayer").SendMessage("UpdateGCD", 30);
-    GameObject.Find("CustomPlayer").SendMessage("UpdateGCDuc", 30);
+    GameObject.Find("CustomPlayer").SendMessage("UpdateGCD", 30f);
+    GameObject.Find("CustomPlayer").SendMessage("UpdateGCDuc", 30f);
     GameObject.Find("CustomPlayer").SendMessage("UpdateSpeedControl", 1);
     if(other.tag == "Player" && !playerInside){
         // Set the flag to true, when a collider is there.
