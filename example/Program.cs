@@ -21,7 +21,7 @@ public static class Program
 				GameObject.Find (words[1]).SendMessage (words[0], words.Length > 2 ? new Collider () : playerCollider);
 			climb.SendMessage ("Update");
 			climb.SendMessage ("OnGUI");
-			Console.WriteLine ($"Player: GCD {player.GCD}, GCDuc {player.GCDuc}, speed control {player.speedControl}");
+			Console.WriteLine (FormattableString.Invariant ($"Player: GCD {player.GCD}, GCDuc {player.GCDuc}, speed control {player.speedControl}"));
 		}
 	}
 }
